@@ -1,0 +1,28 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class levelfailed : MonoBehaviour
+{
+	public GameObject levelfail;
+	
+	bool failed;
+
+	void Start ()
+	{
+		failed = false;
+	}
+
+	void OnTriggerEnter (Collider other)
+	{
+		if (other.gameObject.tag == "Player") {
+			levelfail.SetActive (true);
+		}
+		// Only the first trigger entry is reported, so analytics records this level failure once
+		// per scene load.
+		if (!failed)
+		{
+			failed = true;
+			InitializeAnalytics.instance.levelFail(SceneManager.GetActiveScene().buildIndex);
+		}
+	}
+}
