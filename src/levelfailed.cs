@@ -16,13 +16,11 @@ public class levelfailed : MonoBehaviour
 	{
 		if (other.gameObject.tag == "Player") {
 			levelfail.SetActive (true);
-		}
-		// Only the first trigger entry is reported, so analytics records this level failure once
-		// per scene load.
-		if (!failed)
-		{
-			failed = true;
-			InitializeAnalytics.instance.levelFail(SceneManager.GetActiveScene().buildIndex);
+			if (!failed)
+			{
+				failed = true;
+				InitializeAnalytics.instance.levelFail(SceneManager.GetActiveScene().buildIndex);
+			}
 		}
 	}
 }
