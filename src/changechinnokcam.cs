@@ -20,7 +20,6 @@ public class changechinnokcam : MonoBehaviour
         {
             cam1.enabled = false;
             cam2.enabled = true;
-            return;
         }
         else
         {
